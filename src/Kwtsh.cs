@@ -12,7 +12,7 @@ namespace In_Lec
             float z = 0;
             int idx = 0;
             int step = 20;
-            int NrSep = (int)(360.0f / step);
+            int NrSep = 360 / step;
             for (int i = 0; i < 2; i++)
             {
                 float alpha;
